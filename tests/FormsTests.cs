@@ -105,5 +105,19 @@ namespace Ap8CalviRex.Tests
             cashout.PerformClick();
             Assert.Equal(0, Global.MugCount);
         }
+
+        [Fact]
+        public void SeeFormShowsTheCountOfEachProduct()
+        {
+            Global.Nsweat = 5;
+            Global.MugCount = 7;
+            Global.Ngourde = 9;
+            Global.Npolo = 11;
+            SeeForm see = Shown<SeeForm>();
+
+            string[] shown = new[] { "SweatQte", "MugQte", "GourdeQte", "PoloQte" }
+                .Select(name => Find<Label>(see, name).Text).ToArray();
+            Assert.Equal(new[] { "5", "7", "9", "11" }, shown);
+        }
     }
 }
