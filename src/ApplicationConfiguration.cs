@@ -7,7 +7,7 @@ namespace Ap8CalviRex
     {
         public static void Initialize()
         {
-//X
+            Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
         }
     }
