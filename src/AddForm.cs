@@ -41,7 +41,7 @@ namespace Ap8CalviRex
             {
                 MugUD.Enabled = false;
             }
-            Global.MugCount = (int)MugUD.Value;
+            Global.Nmug = (int)MugUD.Value;
         }
 
         private void GourdeUD_ValueChanged(object sender, EventArgs e)
@@ -71,7 +71,7 @@ namespace Ap8CalviRex
             SweatUD.Value = Global.Nsweat;
             PoloUD.Value = Global.Npolo;
             GourdeUD.Value = Global.Ngourde;
-            MugUD.Value = Global.MugCount;
+            MugUD.Value = Global.Nmug;
         }
 
         protected override void Dispose(bool disposing)

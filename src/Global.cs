@@ -8,7 +8,7 @@ namespace Ap8CalviRex
         public static int Nsweat;
         public static int Ngourde;
         public static int Npolo;
-        public static int MugCount;
+        public static int Nmug;
         public static int mul;
     }
 }

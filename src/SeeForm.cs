@@ -22,7 +22,7 @@ namespace Ap8CalviRex
         private void SeeForm_Load(object sender, EventArgs e)
         {
             SweatQte.Text = Global.Nsweat.ToString();
-            MugQte.Text = Global.MugCount.ToString();
+            MugQte.Text = Global.Nmug.ToString();
             GourdeQte.Text = Global.Ngourde.ToString();
             PoloQte.Text = Global.Npolo.ToString();
         }

@@ -75,7 +75,7 @@ namespace Ap8CalviRex
                     qte.Text = Global.Npolo.ToString();
                     break;
                 case "Mug":
-                    qte.Text = Global.MugCount.ToString();
+                    qte.Text = Global.Nmug.ToString();
                     break;
                 case "Gourde":
                     qte.Text = Global.Ngourde.ToString();
@@ -121,12 +121,12 @@ namespace Ap8CalviRex
                     qte.Text = Global.Npolo.ToString();
                     break;
                 case "Mug":
-                    Global.MugCount -= quantiteVendue;
-                    if (Global.MugCount < 0)
+                    Global.Nmug -= quantiteVendue;
+                    if (Global.Nmug < 0)
                     {
-                        Global.MugCount = 0;
+                        Global.Nmug = 0;
                     }
-                    qte.Text = Global.MugCount.ToString();
+                    qte.Text = Global.Nmug.ToString();
                     break;
                 case "Gourde":
                     Global.Ngourde -= quantiteVendue;

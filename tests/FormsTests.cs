@@ -10,7 +10,7 @@ namespace Ap8CalviRex.Tests
     {
         public FormsTests()
         {
-            Global.Nsweat = Global.MugCount = Global.Ngourde = Global.Npolo = 0;
+            Global.Nsweat = Global.Nmug = Global.Ngourde = Global.Npolo = 0;
         }
 
         public void Dispose()
@@ -56,7 +56,7 @@ namespace Ap8CalviRex.Tests
             Find<NumericUpDown>(add, "MugUD").Value = 7;
             Find<NumericUpDown>(add, "GourdeUD").Value = 9;
 
-            Assert.Equal(new[] { 5, 7, 9, 0 }, new[] { Global.Nsweat, Global.MugCount, Global.Ngourde, Global.Npolo });
+            Assert.Equal(new[] { 5, 7, 9, 0 }, new[] { Global.Nsweat, Global.Nmug, Global.Ngourde, Global.Npolo });
             Assert.False(Find<NumericUpDown>(add, "SweatUD").Enabled);
             Assert.True(Find<NumericUpDown>(add, "PoloUD").Enabled);
 
@@ -89,7 +89,7 @@ namespace Ap8CalviRex.Tests
         [Fact]
         public void SellNeverTakesStockBelowZeroNorSellsWithoutAProduct()
         {
-            Global.MugCount = 2;
+            Global.Nmug = 2;
             Global.Nsweat = 4;
             SellForm sell = Shown<SellForm>();
             NumericUpDown quantity = Find<NumericUpDown>(sell, "ComboUD");
@@ -103,14 +103,14 @@ namespace Ap8CalviRex.Tests
             Find<ComboBox>(sell, "Combo").SelectedItem = "Mug";
             quantity.Value = 5;
             cashout.PerformClick();
-            Assert.Equal(0, Global.MugCount);
+            Assert.Equal(0, Global.Nmug);
         }
 
         [Fact]
         public void SeeFormShowsTheCountOfEachProduct()
         {
             Global.Nsweat = 5;
-            Global.MugCount = 7;
+            Global.Nmug = 7;
             Global.Ngourde = 9;
             Global.Npolo = 11;
             SeeForm see = Shown<SeeForm>();
