@@ -10,7 +10,7 @@ namespace Ap8CalviRex
     public class SellForm : Form
     {
         private Label Sweat;
-        private Label label1;
+        private Label Mug;
         private Label res;
         private Label Gourde;
         private Label labelS;
@@ -19,11 +19,11 @@ namespace Ap8CalviRex
         private Label labelG;
         private Label Polo;
         private ComboBox Combo;
-        private NumericUpDown ComboUD;
+        private NumericUpDown QuantityUD;
         private NumericUpDown PriceUD;
         private Label qte;
-        private Label zz;
-        private Label zzz;
+        private Label QuantityL;
+        private Label PriceL;
         private Button cashout;
         private System.ComponentModel.IContainer components = null;
 
@@ -39,7 +39,7 @@ namespace Ap8CalviRex
         private void CalculerTotal()
         {
             int price = (int)PriceUD.Value;
-            int quantity = (int)ComboUD.Value;
+            int quantity = (int)QuantityUD.Value;
             int total = price * quantity;
 
             res.Text = total.ToString();
@@ -83,7 +83,7 @@ namespace Ap8CalviRex
             }
         }
 
-        private void ComboUD_ValueChanged_1(object sender, EventArgs e)
+        private void QuantityUD_ValueChanged_1(object sender, EventArgs e)
         {
             CalculerTotal();
         }
@@ -98,7 +98,7 @@ namespace Ap8CalviRex
         /// </summary>
         private void cashout_Click(object sender, EventArgs e)
         {
-            int quantiteVendue = (int)ComboUD.Value;
+            int quantiteVendue = (int)QuantityUD.Value;
             string produitSelectionne = Combo.SelectedItem?.ToString();
 
             switch (produitSelectionne)
@@ -139,7 +139,7 @@ namespace Ap8CalviRex
             }
             // ValueChanged fires only if the value actually changes, so res is also set directly
             // for a quantity already at 0.
-            ComboUD.Value = 0;
+            QuantityUD.Value = 0;
             res.Text = "0";
         }
 
@@ -155,7 +155,7 @@ namespace Ap8CalviRex
         private void InitializeComponent()
         {
             this.Sweat = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.Mug = new System.Windows.Forms.Label();
             this.Gourde = new System.Windows.Forms.Label();
             this.labelS = new System.Windows.Forms.Label();
             this.labelM = new System.Windows.Forms.Label();
@@ -163,14 +163,14 @@ namespace Ap8CalviRex
             this.labelG = new System.Windows.Forms.Label();
             this.Polo = new System.Windows.Forms.Label();
             this.Combo = new System.Windows.Forms.ComboBox();
-            this.ComboUD = new System.Windows.Forms.NumericUpDown();
+            this.QuantityUD = new System.Windows.Forms.NumericUpDown();
             this.PriceUD = new System.Windows.Forms.NumericUpDown();
             this.res = new System.Windows.Forms.Label();
             this.qte = new System.Windows.Forms.Label();
-            this.zz = new System.Windows.Forms.Label();
-            this.zzz = new System.Windows.Forms.Label();
+            this.QuantityL = new System.Windows.Forms.Label();
+            this.PriceL = new System.Windows.Forms.Label();
             this.cashout = new System.Windows.Forms.Button();
-            ((System.ComponentModel.ISupportInitialize)(this.ComboUD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.QuantityUD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PriceUD)).BeginInit();
             this.SuspendLayout();
             // 
@@ -182,13 +182,13 @@ namespace Ap8CalviRex
             this.Sweat.Size = new System.Drawing.Size(0, 20);
             this.Sweat.TabIndex = 0;
             // 
-            // label1
+            // Mug
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(245, 144);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(0, 20);
-            this.label1.TabIndex = 1;
+            this.Mug.AutoSize = true;
+            this.Mug.Location = new System.Drawing.Point(245, 144);
+            this.Mug.Name = "Mug";
+            this.Mug.Size = new System.Drawing.Size(0, 20);
+            this.Mug.TabIndex = 1;
             // 
             // Gourde
             // 
@@ -255,13 +255,13 @@ namespace Ap8CalviRex
             this.Combo.TabIndex = 9;
             this.Combo.SelectedIndexChanged += new System.EventHandler(this.Combo_SelectedIndexChanged_1);
             // 
-            // ComboUD
+            // QuantityUD
             // 
-            this.ComboUD.Location = new System.Drawing.Point(245, 121);
-            this.ComboUD.Name = "ComboUD";
-            this.ComboUD.Size = new System.Drawing.Size(150, 27);
-            this.ComboUD.TabIndex = 10;
-            this.ComboUD.ValueChanged += new System.EventHandler(this.ComboUD_ValueChanged_1);
+            this.QuantityUD.Location = new System.Drawing.Point(245, 121);
+            this.QuantityUD.Name = "QuantityUD";
+            this.QuantityUD.Size = new System.Drawing.Size(150, 27);
+            this.QuantityUD.TabIndex = 10;
+            this.QuantityUD.ValueChanged += new System.EventHandler(this.QuantityUD_ValueChanged_1);
             // 
             // PriceUD
             // 
@@ -289,23 +289,23 @@ namespace Ap8CalviRex
             this.qte.TabIndex = 13;
             this.qte.Text = "Qte";
             // 
-            // zz
+            // QuantityL
             // 
-            this.zz.AutoSize = true;
-            this.zz.Location = new System.Drawing.Point(281, 163);
-            this.zz.Name = "zz";
-            this.zz.Size = new System.Drawing.Size(66, 20);
-            this.zz.TabIndex = 14;
-            this.zz.Text = "Quantité";
+            this.QuantityL.AutoSize = true;
+            this.QuantityL.Location = new System.Drawing.Point(281, 163);
+            this.QuantityL.Name = "QuantityL";
+            this.QuantityL.Size = new System.Drawing.Size(66, 20);
+            this.QuantityL.TabIndex = 14;
+            this.QuantityL.Text = "Quantité";
             // 
-            // zzz
+            // PriceL
             // 
-            this.zzz.AutoSize = true;
-            this.zzz.Location = new System.Drawing.Point(509, 163);
-            this.zzz.Name = "zzz";
-            this.zzz.Size = new System.Drawing.Size(33, 20);
-            this.zzz.TabIndex = 15;
-            this.zzz.Text = "Prix";
+            this.PriceL.AutoSize = true;
+            this.PriceL.Location = new System.Drawing.Point(509, 163);
+            this.PriceL.Name = "PriceL";
+            this.PriceL.Size = new System.Drawing.Size(33, 20);
+            this.PriceL.TabIndex = 15;
+            this.PriceL.Text = "Prix";
             // 
             // cashout
             // 
@@ -323,12 +323,12 @@ namespace Ap8CalviRex
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 450);
             this.Controls.Add(this.cashout);
-            this.Controls.Add(this.zzz);
-            this.Controls.Add(this.zz);
+            this.Controls.Add(this.PriceL);
+            this.Controls.Add(this.QuantityL);
             this.Controls.Add(this.qte);
             this.Controls.Add(this.res);
             this.Controls.Add(this.PriceUD);
-            this.Controls.Add(this.ComboUD);
+            this.Controls.Add(this.QuantityUD);
             this.Controls.Add(this.Combo);
             this.Controls.Add(this.Polo);
             this.Controls.Add(this.labelG);
@@ -336,11 +336,11 @@ namespace Ap8CalviRex
             this.Controls.Add(this.labelM);
             this.Controls.Add(this.labelS);
             this.Controls.Add(this.Gourde);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.Mug);
             this.Controls.Add(this.Sweat);
             this.Name = "SellForm";
             this.Text = "Form2";
-            ((System.ComponentModel.ISupportInitialize)(this.ComboUD)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.QuantityUD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PriceUD)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

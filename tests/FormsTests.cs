@@ -75,14 +75,14 @@ namespace Ap8CalviRex.Tests
             Find<ComboBox>(sell, "Combo").SelectedItem = "Polo";
             Assert.Equal("10", Find<Label>(sell, "qte").Text);
 
-            Find<NumericUpDown>(sell, "ComboUD").Value = 3;
+            Find<NumericUpDown>(sell, "QuantityUD").Value = 3;
             Find<NumericUpDown>(sell, "PriceUD").Value = 12;
             Assert.Equal("36", Find<Label>(sell, "res").Text);
 
             Find<Button>(sell, "cashout").PerformClick();
             Assert.Equal(7, Global.Npolo);
             Assert.Equal("7", Find<Label>(sell, "qte").Text);
-            Assert.Equal(0, Find<NumericUpDown>(sell, "ComboUD").Value);
+            Assert.Equal(0, Find<NumericUpDown>(sell, "QuantityUD").Value);
             Assert.Equal("0", Find<Label>(sell, "res").Text);
         }
 
@@ -92,7 +92,7 @@ namespace Ap8CalviRex.Tests
             Global.Nmug = 2;
             Global.Nsweat = 4;
             SellForm sell = Shown<SellForm>();
-            NumericUpDown quantity = Find<NumericUpDown>(sell, "ComboUD");
+            NumericUpDown quantity = Find<NumericUpDown>(sell, "QuantityUD");
             Button cashout = Find<Button>(sell, "cashout");
 
             quantity.Value = 3;
