@@ -45,7 +45,7 @@ namespace Ap8CalviRex
             res.Text = total.ToString();
         }
 
-        private void label3_Click(object sender, EventArgs e)
+        private void labelP_Click(object sender, EventArgs e)
         {
 
         }
@@ -64,7 +64,7 @@ namespace Ap8CalviRex
         /// Case strings must match the Combo items exactly. Any other text leaves the stock label
         /// unchanged.
         /// </summary>
-        private void Combo_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void Combo_SelectedIndexChanged(object sender, EventArgs e)
         {
             switch (Combo.Text)
             {
@@ -83,12 +83,12 @@ namespace Ap8CalviRex
             }
         }
 
-        private void QuantityUD_ValueChanged_1(object sender, EventArgs e)
+        private void QuantityUD_ValueChanged(object sender, EventArgs e)
         {
             CalculerTotal();
         }
 
-        private void PriceUD_ValueChanged_1(object sender, EventArgs e)
+        private void PriceUD_ValueChanged(object sender, EventArgs e)
         {
             CalculerTotal();
         }
@@ -222,7 +222,7 @@ namespace Ap8CalviRex
             this.labelP.Name = "labelP";
             this.labelP.Size = new System.Drawing.Size(0, 20);
             this.labelP.TabIndex = 6;
-            this.labelP.Click += new System.EventHandler(this.label3_Click);
+            this.labelP.Click += new System.EventHandler(this.labelP_Click);
             // 
             // labelG
             // 
@@ -253,7 +253,7 @@ namespace Ap8CalviRex
             this.Combo.Name = "Combo";
             this.Combo.Size = new System.Drawing.Size(151, 28);
             this.Combo.TabIndex = 9;
-            this.Combo.SelectedIndexChanged += new System.EventHandler(this.Combo_SelectedIndexChanged_1);
+            this.Combo.SelectedIndexChanged += new System.EventHandler(this.Combo_SelectedIndexChanged);
             // 
             // QuantityUD
             // 
@@ -261,7 +261,7 @@ namespace Ap8CalviRex
             this.QuantityUD.Name = "QuantityUD";
             this.QuantityUD.Size = new System.Drawing.Size(150, 27);
             this.QuantityUD.TabIndex = 10;
-            this.QuantityUD.ValueChanged += new System.EventHandler(this.QuantityUD_ValueChanged_1);
+            this.QuantityUD.ValueChanged += new System.EventHandler(this.QuantityUD_ValueChanged);
             // 
             // PriceUD
             // 
@@ -269,7 +269,7 @@ namespace Ap8CalviRex
             this.PriceUD.Name = "PriceUD";
             this.PriceUD.Size = new System.Drawing.Size(150, 27);
             this.PriceUD.TabIndex = 11;
-            this.PriceUD.ValueChanged += new System.EventHandler(this.PriceUD_ValueChanged_1);
+            this.PriceUD.ValueChanged += new System.EventHandler(this.PriceUD_ValueChanged);
             // 
             // res
             // 
